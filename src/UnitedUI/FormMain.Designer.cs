@@ -1206,6 +1206,7 @@ namespace UnitedUI
             // 
             // dgvMonitor
             // 
+            this.dgvMonitor.AllowUserToAddRows = false;
             this.dgvMonitor.BorderStyle = System.Windows.Forms.BorderStyle.None;
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle9.BackColor = System.Drawing.SystemColors.Control;

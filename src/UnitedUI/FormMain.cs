@@ -11,6 +11,8 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
+using ADLib;
+
 namespace UnitedUI
 {
     public partial class FormMain : Form
@@ -670,8 +672,7 @@ namespace UnitedUI
             tsmiClear.Enabled = false;
             tsbtnVdd.Enabled = false;
             tsbtnI2c.Enabled = false;
-            // tsmiI2cEn is set twice while tsbtnI2cEn is not set here.
-            tsmiI2cEn.Enabled = false;
+            tsbtnI2cEn.Enabled = false;
             tsbtnClear.Enabled = false;
             tsmiSetI2cAddr.Enabled = false;
 
@@ -840,6 +841,9 @@ namespace UnitedUI
         private void tmrPacketProc_Tick(object sender, EventArgs e)
         {
             tmrPacketProc.Enabled = false;
+            // Mono's SerialPort never raises DataReceived, so there the tick reads the port itself.
+            if (serialPort.IsOpen && Type.GetType("Mono.Runtime") != null)
+                serialPort_DataReceived(serialPort, null);
             PacketProcess();
             if (tsmiTouch.Checked)
             {

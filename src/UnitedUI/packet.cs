@@ -99,13 +99,15 @@ namespace UnitedUI
                     // TW0404030202010200
                     // TWS
                     case PacketBase.Kinds.RegWrite:
-                        // The first character is the success flag, followed by three verify bytes
-                        // taken as two hex digits each; a reply such as "TWS" with nothing after
-                        // the flag throws on the first Substring and ends up in the catch.
+                        // The first character is the success flag; a failure reply follows it with
+                        // three verify bytes taken as two hex digits each.
                         m_sSucc = m_sData.Substring(0, 1);
-                        VerifyResult[0] = m_sData.Substring(1, 2);  // 0x01
-                        VerifyResult[1] = m_sData.Substring(3, 2);  // 0x02
-                        VerifyResult[2] = m_sData.Substring(5, 2);  // 0x03
+                        if (m_sSucc != "S")
+                        {
+                            VerifyResult[0] = m_sData.Substring(1, 2);  // 0x01
+                            VerifyResult[1] = m_sData.Substring(3, 2);  // 0x02
+                            VerifyResult[2] = m_sData.Substring(5, 2);  // 0x03
+                        }
                         break;
 
                     // Str

@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+namespace UnitedUI
+{
+    static class Program
+    {
+        /// <summary>
+        /// The login comes first; the main window opens only when it returns OK, with
+        /// Define.LoginId set.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            Define.FrmLogin = new FormLogin();
+            if (Define.FrmLogin.ShowDialog() == DialogResult.OK)
+            {
+                Application.Run(new FormMain());
+            }
+        }
+    }
+}
