@@ -841,9 +841,18 @@ namespace UnitedUI
         private void tmrPacketProc_Tick(object sender, EventArgs e)
         {
             tmrPacketProc.Enabled = false;
-            // Mono's SerialPort never raises DataReceived, so there the tick reads the port itself.
+            // Mono's SerialPort never raises DataReceived, so there the tick reads the port itself;
+            // a lost device is left to the next send to report, as with the event on .NET.
             if (serialPort.IsOpen && Type.GetType("Mono.Runtime") != null)
-                serialPort_DataReceived(serialPort, null);
+            {
+                try
+                {
+                    serialPort_DataReceived(serialPort, null);
+                }
+                catch (IOException)
+                {
+                }
+            }
             PacketProcess();
             if (tsmiTouch.Checked)
             {

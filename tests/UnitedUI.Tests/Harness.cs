@@ -105,6 +105,7 @@ namespace UnitedUI.Tests
     sealed class MainSession : IDisposable
     {
         public FormMain Form { get; }
+        private readonly System.Windows.Forms.Timer m_watchdog = new System.Windows.Forms.Timer { Interval = 10000 };
 
         public MainSession(Define.LoginIds login)
         {
@@ -115,6 +116,14 @@ namespace UnitedUI.Tests
                 r.Value = "00";
             }
             Define.LoginId = login;
+            // A dialog that no test closes ends after a while, so that a broken job fails its test
+            // instead of hanging the run.
+            m_watchdog.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToArray())
+                    f.Close();
+            };
+            m_watchdog.Start();
             Form = new FormMain();
             Form.Show();
             Ui.PumpUntil(() => Get<bool>("m_formShown"));
@@ -219,6 +228,7 @@ namespace UnitedUI.Tests
 
         public void Dispose()
         {
+            m_watchdog.Dispose();
             Form.Close();
             Ui.Pump(50);
         }

@@ -183,11 +183,36 @@ namespace UnitedUI.Tests
                 s.PowerOn();
                 s.Single("3E", "6D");
                 s.Click("tsmiReadReg");
+                Assert.Contains(Application.OpenForms.OfType<FormProgress>(), f => f.Visible);
+                Assert.False(s.Get<ToolStripButton>("tsbtnI2cEn").Enabled);
                 Assert.True(Ui.PumpUntil(() => s.Status == "I2C Read succeeded."), s.Status);
                 Assert.Equal("FF", s.ValueCell("02").Value);
                 Assert.Equal("5A", s.ValueCell("01").Value);
                 Assert.Equal("60", s.ValueCell("3E").Value);
                 Assert.True(s.Get<RadioButton>("rbtnUnlockSenseRf").Checked);
+            }
+        }
+
+        [Fact]
+        public void RegisterReadFailsWhenTheJigIsGone()
+        {
+            JigProcess jig = new JigProcess();
+            using (MainSession s = new MainSession(Define.LoginIds.Admin))
+            {
+                s.Connect();
+                s.PowerOn();
+                jig.Dispose();
+                string notice = null;
+                Ui.OnForm<FormProgress>(f =>
+                {
+                    notice = Ui.Get<Label>(f, "lblMessage").Text;
+                    Ui.Get<Button>(f, "btnOK").PerformClick();
+                }, f => Ui.Get<Button>(f, "btnOK").Visible);
+                s.Click("tsmiReadReg");
+                Assert.True(Ui.PumpUntil(() => notice != null, 10000), s.Status);
+                Assert.Equal("I2C Read failed.", notice);
+                Assert.Equal("I2C Read failed.", s.Status);
+                Assert.True(s.Get<ToolStripMenuItem>("tsmiReadReg").Enabled);
             }
         }
 
