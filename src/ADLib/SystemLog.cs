@@ -48,8 +48,9 @@ namespace ADLib
             }
             lock (s_lock)
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
-                File.AppendAllText(FilePath, string.Format("[{0:HH:mm:ss.fff}][{1}] {2}{3}", DateTime.Now, level, msg, Environment.NewLine));
+                string file = FilePath;
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                File.AppendAllText(file, string.Format("[{0:HH:mm:ss.fff}][{1}] {2}{3}", DateTime.Now, level, msg, Environment.NewLine));
             }
         }
     }

@@ -43,13 +43,22 @@ namespace UnitedUI.Tests
                 shown = Ui.Get<ToolStripStatusLabel>(f, "lblAccount").Text;
                 f.Close();
             });
-            Ui.Pump(50);
-            typeof(FormMain).Assembly.GetType("UnitedUI.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            Ui.Pump(50);
+            RunProgram();
 
             Assert.Equal(login, Define.LoginId);
             Assert.Equal(new bool[] { graph, sysLog, senRef, registerRw }, layout);
             Assert.Equal(account, shown);
+        }
+
+        /// <summary>
+        /// Program.Main, as the program starts; the pumps before and after drain what an earlier
+        /// Application.Exit left in this thread's queue.
+        /// </summary>
+        private static void RunProgram()
+        {
+            Ui.Pump(50);
+            typeof(FormMain).Assembly.GetType("UnitedUI.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            Ui.Pump(50);
         }
 
         [Fact]
@@ -57,9 +66,7 @@ namespace UnitedUI.Tests
         {
             FormMain before = Define.FrmMain;
             Ui.OnForm<FormLogin>(f => Ui.Get<Button>(f, "btnCancel").PerformClick());
-            Ui.Pump(50);
-            typeof(FormMain).Assembly.GetType("UnitedUI.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            Ui.Pump(50);
+            RunProgram();
 
             Assert.Same(before, Define.FrmMain);
         }
