@@ -1507,7 +1507,6 @@ namespace UnitedUI
             this.nudLedDimming.Name = "nudLedDimming";
             this.nudLedDimming.Size = new System.Drawing.Size(80, 25);
             this.nudLedDimming.TabIndex = 82;
-            this.nudLedDimming.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudLedDimming.ThousandsSeparator = true;
             this.nudLedDimming.Value = new decimal(new int[] {
             50,

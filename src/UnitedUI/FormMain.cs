@@ -1838,6 +1838,13 @@ namespace UnitedUI
 
         private void dgvRegister_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono's DataGridView raises CellEnter before it selects the entered cell, so there the
+            // bits are shown once the grid has selected it, as on .NET.
+            if (Type.GetType("Mono.Runtime") != null && IsHandleCreated)
+            {
+                BeginInvoke(new MethodInvoker(DisplayBits));
+                return;
+            }
             DisplayBits();
         }
 

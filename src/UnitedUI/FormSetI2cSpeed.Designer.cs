@@ -37,7 +37,6 @@ namespace UnitedUI
             this.nudValue.Name = "nudValue";
             this.nudValue.Size = new System.Drawing.Size(80, 23);
             this.nudValue.TabIndex = 0;
-            this.nudValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // btnSet
             // 

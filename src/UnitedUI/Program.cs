@@ -7,7 +7,7 @@ namespace UnitedUI
     {
         /// <summary>
         /// The login comes first; the main window opens only when it returns OK, with
-        /// Define.LoginId set.
+        /// Define.LoginId set and the register table built for that login.
         /// </summary>
         [STAThread]
         static void Main()
@@ -18,6 +18,7 @@ namespace UnitedUI
             Define.FrmLogin = new FormLogin();
             if (Define.FrmLogin.ShowDialog() == DialogResult.OK)
             {
+                Define.RegControl.RegistRegisters();
                 Application.Run(new FormMain());
             }
         }

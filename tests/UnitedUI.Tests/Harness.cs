@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -109,13 +110,11 @@ namespace UnitedUI.Tests
 
         public MainSession(Define.LoginIds login)
         {
-            // A new program starts with the relays off and the register table blank.
+            // A new program starts with the relays off and the register table built blank for
+            // the login.
             Define.GV.Relay.Clear();
-            foreach (ADLib.SingleRegister r in Define.RegControl.Registers.Values)
-            {
-                r.Value = "00";
-            }
             Define.LoginId = login;
+            Define.RegControl.RegistRegisters();
             // A dialog that no test closes ends after a while, so that a broken job fails its test
             // instead of hanging the run.
             m_watchdog.Tick += (s, e) =>
@@ -186,13 +185,15 @@ namespace UnitedUI.Tests
         }
 
         /// <summary>
-        /// Selects the value cell of a register, as a click on it does.
+        /// Clicks the value cell of a register, through the grid's own mouse handling.
         /// </summary>
         public void Select(string addr)
         {
-            Registers.ClearSelection();
-            ValueCell(addr).Selected = true;
-            Registers.CurrentCell = ValueCell(addr);
+            Rectangle cell = Registers.GetCellDisplayRectangle(ValueCell(addr).ColumnIndex, ValueCell(addr).RowIndex, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+            Ui.Call(Registers, "OnMouseDown", click);
+            Ui.Call(Registers, "OnMouseUp", click);
+            Ui.Pump(20);
         }
 
         /// <summary>

@@ -27,6 +27,7 @@ namespace UnitedUI.Tests
             Define.LoginIds login = (Define.LoginIds)Enum.Parse(typeof(Define.LoginIds), account);
             bool[] layout = null;
             string shown = null;
+            bool locked = false;
             Ui.OnForm<FormLogin>(f =>
             {
                 Ui.Get<ComboBox>(f, "cbbAccount").SelectedItem = login;
@@ -41,6 +42,7 @@ namespace UnitedUI.Tests
                     Ui.Get<ToolStripMenuItem>(f, "tsmiReadReg").Available && Ui.Get<ToolStripMenuItem>(f, "tsmiOpenFile").Available,
                 };
                 shown = Ui.Get<ToolStripStatusLabel>(f, "lblAccount").Text;
+                locked = Define.RegControl.Registers.Values.Any(r => r.BitEnabled.Contains(false));
                 f.Close();
             });
             RunProgram();
@@ -48,6 +50,7 @@ namespace UnitedUI.Tests
             Assert.Equal(login, Define.LoginId);
             Assert.Equal(new bool[] { graph, sysLog, senRef, registerRw }, layout);
             Assert.Equal(account, shown);
+            Assert.Equal(login != Define.LoginIds.Admin, locked);
         }
 
         /// <summary>
@@ -265,6 +268,7 @@ namespace UnitedUI.Tests
                 Assert.Equal("A5", s.ValueCell("05").Value);
 
                 s.Select("04");
+                Assert.Equal("04", s.Get<DataGridView>("dgvSingleRegister")[0, 0].Value);
                 CheckBox bit3 = s.Get<CheckBox>("chkBit3"), bit7 = s.Get<CheckBox>("chkBit7");
                 Assert.Equal("CH20", bit3.Text);
                 Assert.True(bit3.Enabled && bit3.Checked);
@@ -466,6 +470,7 @@ namespace UnitedUI.Tests
                 CheckBox toggle = s.Get<CheckBox>("mtglDimming");
                 toggle.Checked = true;
                 Assert.True(Ui.PumpUntil(() => s.Status == "LED Dimming turned on."), s.Status);
+                Assert.Equal("On", toggle.Text);
                 Assert.False(s.Get<ToolStripButton>("tsbtnTouch").Checked);
                 Assert.True(s.Get<RadioButton>("rbtnUnlockPwm").Checked);
                 Assert.False(s.Get<NumericUpDown>("nudLedDimming").Enabled);
@@ -473,6 +478,7 @@ namespace UnitedUI.Tests
 
                 toggle.Checked = false;
                 Assert.True(Ui.PumpUntil(() => s.Status == "LED Dimming turned off."), s.Status);
+                Assert.Equal("Off", toggle.Text);
                 Assert.True(s.Get<NumericUpDown>("nudLedDimming").Enabled);
             }
         }
