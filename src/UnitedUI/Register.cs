@@ -12,8 +12,8 @@ namespace UnitedUI
     class Register : RegisterBase
     {
         /// <summary>
-        /// The register table is built once here, so Define.RegControl holds it from the first use
-        /// of Define.
+        /// The register table is built here at the first use of Define, and again by the start once
+        /// the login is known.
         /// </summary>
         public Register()
         {
@@ -110,9 +110,8 @@ namespace UnitedUI
             m_dicReg["55"] = new SingleRegister("55", true, false, "", new string[] { "mon_jitt[7]", "mon_jitt[6]", "mon_jitt[5]", "mon_jitt[4]", "mon_jitt[3]", "mon_jitt[2]", "mon_jitt[1]", "mon_jitt[0]" });
             m_dicReg["56"] = new SingleRegister("56", true, false, "", new string[] { "", "", "", "", "", "", "mon_jitt[9]", "mon_jitt[8]" });
 
-            // The locks depend on the login, so Define.LoginId must already be set when this class
-            // is first touched; otherwise the locks follow whatever value LoginId holds at that
-            // moment.
+            // The locks depend on the login: they follow the value Define.LoginId holds when the
+            // table is built.
             SetBitEnabled();
             // The count is taken after the table is complete, so it equals the number of addresses
             // listed above.
