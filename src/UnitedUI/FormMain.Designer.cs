@@ -327,7 +327,7 @@ namespace UnitedUI
             // tsmiSetI2cAddr
             // 
             this.tsmiSetI2cAddr.Name = "tsmiSetI2cAddr";
-            this.tsmiSetI2cAddr.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.D)));
+            this.tsmiSetI2cAddr.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A)));
             this.tsmiSetI2cAddr.Size = new System.Drawing.Size(231, 22);
             this.tsmiSetI2cAddr.Text = "I2C Address...";
             this.tsmiSetI2cAddr.Click += new System.EventHandler(this.tsmiSetI2cAddr_Click);

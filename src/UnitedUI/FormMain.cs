@@ -186,9 +186,10 @@ namespace UnitedUI
                 tsmiSysLog.Visible = false;
                 tsmiMonLog.Visible = true;
                 tsmiHelp.Visible = true;
-                // Shrinks the form by a fixed 130 px plus the width of the single-register box.
+                // Shrinks the form by a fixed 130 px plus the width of the single-register box,
+                // which these roles do not get.
                 Width = Width - 130 - gbSingleRegister.Width;
-                gbSingleRegister.Visible = true;
+                gbSingleRegister.Visible = false;
                 dgvMonitor.Columns[3].Visible = false;
                 dgvMonitor.Columns[4].Visible = false;
                 dgvMonitor.Width -= 120;
@@ -699,8 +700,9 @@ namespace UnitedUI
 
         private void BtnDisplay_Form()
         {
-            // Lock choice is frozen while dimming runs, because dimming depends on the PWM unlock.
-            gbLock.Enabled = m_bRelayOnFlag && !mtglDimming.Checked;
+            // Lock choice is frozen while dimming or the sleep test runs, because each depends on
+            // the unlock it forced.
+            gbLock.Enabled = m_bRelayOnFlag && !mtglDimming.Checked && !mtglSleepTest.Checked;
             gbLedDimming.Enabled = m_bRelayOnFlag;
             gbSleepTest.Enabled = m_bRelayOnFlag;
         }

@@ -48,8 +48,13 @@ namespace UnitedUI
                     while (m_sRData.Length > 0)
                     {
                         int iAdd0 = m_sRData.IndexOf('$');
-                        // Text before the first '$' is discarded; if no '$' is present (-1), the
-                        // text is left as it is.
+                        // Text before the first '$' is discarded; with no '$' at all (-1) none of
+                        // the text can start a frame, so all of it is.
+                        if (iAdd0 == -0x01)
+                        {
+                            m_sRData = "";
+                            break;
+                        }
                         if (iAdd0 > 0x00)
                         {
                             m_sRData = m_sRData.Substring(iAdd0);
