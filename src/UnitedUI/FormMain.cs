@@ -1110,7 +1110,7 @@ namespace UnitedUI
         {
             lock (this)
             {
-                for (int i = 0; i < 20; i++)
+                for (int i = 0; i < Define.TCH_CH_CNT; i++)
                 {
                     if (Define.MonData.ChEnabled[i])
                     {
@@ -1147,9 +1147,9 @@ namespace UnitedUI
             {
                 // Runs to 21 so the extra D M row at index 20 is shown and graphed regardless of
                 // enable state.
-                for (int ch = 0; ch < 21; ch++)
+                for (int ch = 0; ch < Define.MAX_CH_CNT; ch++)
                 {
-                    if (ch < 20)
+                    if (ch < Define.TCH_CH_CNT)
                     {
                         if (Define.MonData.ChEnabled[ch])
                         {
@@ -1273,11 +1273,11 @@ namespace UnitedUI
         /// </summary>
         private void InitDgvMonitor()
         {
-            dgvMonitor.RowCount = 21;
+            dgvMonitor.RowCount = Define.MAX_CH_CNT;
             dgvMonitor[0, 0].Selected = false;
             for (int r = 0; r < dgvMonitor.Rows.Count; r++)
             {
-                if (r == 20)
+                if (r == Define.DM_CH_IDX)
                 {
                     dgvMonitor[0, r].Value = "D M";
                 }
@@ -1641,8 +1641,8 @@ namespace UnitedUI
         {
             if (m_frmGraph == null)
             {
-                m_frmGraph = new PelneMex.DynamicGraphEx.FormGraphEx(21, "DETAILS", 20, true, true, 2, "details_graph.dat", true, 2);
-                for (int ch = 0; ch < 21; ch++)
+                m_frmGraph = new PelneMex.DynamicGraphEx.FormGraphEx(Define.MAX_CH_CNT, "DETAILS", 20, true, true, 2, "details_graph.dat", true, 2);
+                for (int ch = 0; ch < Define.MAX_CH_CNT; ch++)
                 {
                     m_frmGraph.SetSeriesNames(ch, "SEN", "REF", "PER");
                     m_frmGraph.SetViewOptionY1(ch, 2000, 4000, 400);

@@ -18,7 +18,7 @@ namespace UnitedUI
     class MonitorData
     {
         /// <summary>
-        /// Serves both as the count of ordinary channels and as the index of the extra slot.
+        /// A sensor count at or below this is taken as no reading.
         /// </summary>
         private const int MIN_SEN_CNT = 20;
 
@@ -36,12 +36,12 @@ namespace UnitedUI
             set { channel = value; }
         }
 
-        public bool[] ChEnabled { get; set; } = new bool[MIN_SEN_CNT];
+        public bool[] ChEnabled { get; set; } = new bool[Define.TCH_CH_CNT];
 
         /// <summary>
         /// 21 entries: channels 0 to 19, then the DM slot at 20.
         /// </summary>
-        private ChannelData[] m_Channel = new ChannelData[21];
+        private ChannelData[] m_Channel = new ChannelData[Define.MAX_CH_CNT];
 
         private MonitoringLog m_printSimple = new MonitoringLog();
         private MonitoringLog m_printDetails = new MonitoringLog();
@@ -50,7 +50,7 @@ namespace UnitedUI
         {
             string strTemp;
 
-            for (int i = 0; i < 21; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
                 m_Channel[i] = new ChannelData();
             }
@@ -59,7 +59,7 @@ namespace UnitedUI
             m_printSimple.Path = System.Windows.Forms.Application.StartupPath + "\\log\\";
 
             strTemp = "";
-            for (int i = 0; i < MIN_SEN_CNT; i++)
+            for (int i = 0; i < Define.TCH_CH_CNT; i++)
             {
                 strTemp += " CH" + (i + 1).ToString();
             }
@@ -72,9 +72,9 @@ namespace UnitedUI
             strTemp = "";
             // Header order must match the value order written in SetDetails: three columns per
             // slot, DM last.
-            for (int i = 0; i < 21; i++)
+            for (int i = 0; i < Define.MAX_CH_CNT; i++)
             {
-                if (i == MIN_SEN_CNT)
+                if (i == Define.DM_CH_IDX)
                 {
                     strTemp += " DM_SEN_CNT";
                     strTemp += " DM_REF_CNT";
@@ -117,7 +117,7 @@ namespace UnitedUI
                 // on.
                 if ((int)Define.LoginId == (int)Define.LoginIds.Admin)
                 {
-                    for (int i = 0; i < MIN_SEN_CNT; i++)
+                    for (int i = 0; i < Define.TCH_CH_CNT; i++)
                     {
                         // Reads through Define.MonData rather than this instance, so the log
                         // matches only when the two are the same object.
@@ -163,10 +163,10 @@ namespace UnitedUI
 
                     // One details row is written when the DM slot (channel 20) arrives, so that
                     // slot marks the end of a scan.
-                    if (Define.GV.gMonLogEnabled && this.channel == MIN_SEN_CNT)
+                    if (Define.GV.gMonLogEnabled && this.channel == Define.DM_CH_IDX)
                     {
                         string strTemp = "";
-                        for (int i = 0; i < 21; i++)
+                        for (int i = 0; i < Define.MAX_CH_CNT; i++)
                         {
                             strTemp += " " + Define.MonData.Channel[i].SenCount.ToString();
                             strTemp += " " + Define.MonData.Channel[i].RefCount.ToString();
@@ -187,7 +187,7 @@ namespace UnitedUI
         {
             try
             {
-                bool[] temp = new bool[MIN_SEN_CNT];
+                bool[] temp = new bool[Define.TCH_CH_CNT];
 
                 // Bit i of the hex value enables channel i+1; only the low 20 bits are used.
                 Function.IntToBinArr(Convert.ToInt32(Val, 16), temp);
