@@ -121,9 +121,9 @@ namespace UnitedUI
 
         private void InitStatusLabel()
         {
-            // Gives the status label whatever width the other two labels leave; DGV_REG_ROW_CNT
-            // (18) is reused here as a pixel margin.
-            lblStatus.Width = statusStrip.Width - lblPort.Width - lblAccount.Width - DGV_REG_ROW_CNT;
+            // Gives the status label whatever width the other two labels leave, less an 18-pixel
+            // margin.
+            lblStatus.Width = statusStrip.Width - lblPort.Width - lblAccount.Width - 18;
         }
 
         /// <summary>

@@ -110,10 +110,9 @@ namespace Class.Data
         {
             try
             {
-                // The base argument is VAL_I2C_EN, which is 16, so the string parses as hex; "1A"
-                // gives 0x1A, setting I2C enable, RST and VDD. Bad text is logged and leaves every
-                // flag unchanged.
-                int val = Convert.ToInt16(data, VAL_I2C_EN);
+                // The string parses as hex; "1A" gives 0x1A, setting I2C enable, RST and VDD. Bad
+                // text is logged and leaves every flag unchanged.
+                int val = Convert.ToInt16(data, 16);
 
                 m_i2cEn = ((val & VAL_I2C_EN) == VAL_I2C_EN);
                 m_vdd = ((val & VAL_VDD) == VAL_VDD);
