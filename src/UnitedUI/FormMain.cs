@@ -1114,7 +1114,7 @@ namespace UnitedUI
                 {
                     if (Define.MonData.ChEnabled[i])
                     {
-                        dgvMonitor[1, i].Value = OUT_LEVEL_STR[(int)Define.MonData.Channel[i].Touch];
+                        dgvMonitor[1, i].Value = OUT_LEVEL_STR[Define.MonData.Channel[i].Touch];
                         switch (Define.MonData.Channel[i].Touch)
                         {
                             case 0:
@@ -1346,9 +1346,9 @@ namespace UnitedUI
 
             // Value.ToString() never returns null here; it throws if the cell value itself is
             // null.
-            if (dgvSingleRegister[0, 0].Value.ToString() != null && dgvSingleRegister[0, 0].Value.ToString() != "" && Define.RegControl.HasRegister((string)dgvSingleRegister[0, 0].Value.ToString()))
+            if (dgvSingleRegister[0, 0].Value.ToString() != null && dgvSingleRegister[0, 0].Value.ToString() != "" && Define.RegControl.HasRegister(dgvSingleRegister[0, 0].Value.ToString()))
             {
-                dgvSingleRegister[1, 0].Value = Define.RegControl.Registers[(string)dgvSingleRegister[0, 0].Value.ToString()].Value;
+                dgvSingleRegister[1, 0].Value = Define.RegControl.Registers[dgvSingleRegister[0, 0].Value.ToString()].Value;
             }
 
             RegisterToSelection();
@@ -1593,7 +1593,7 @@ namespace UnitedUI
             }
             finally
             {
-                dgvSingleRegister[index, 0].Value = val.ToString();
+                dgvSingleRegister[index, 0].Value = val;
                 if (index == 1)
                 {
                     if (dgvSingleRegister[0, 0].Value != null && dgvSingleRegister[0, 0].Value.ToString() != "" && dgvSingleRegister[1, 0].Value != null && dgvSingleRegister[1, 0].Value.ToString() != "")

@@ -102,7 +102,7 @@ namespace UnitedUI
                 string tchLog = "";
                 for (int i = 0; i < 5; i++)
                 {
-                    bufTemp = (byte)Convert.ToByte(touchStr.Substring(i * 2, 2), 16);
+                    bufTemp = Convert.ToByte(touchStr.Substring(i * 2, 2), 16);
 
                     // Each byte carries four 2-bit states, lowest bits first; byte 0x1B gives
                     // channels 3, 2, 1, 0 for j = 0 to 3.
@@ -115,7 +115,7 @@ namespace UnitedUI
 
                 // Touch rows are logged only for the admin login and only while monitor logging is
                 // on.
-                if ((int)Define.LoginId == (int)Define.LoginIds.Admin)
+                if (Define.LoginId == Define.LoginIds.Admin)
                 {
                     for (int i = 0; i < Define.TCH_CH_CNT; i++)
                     {
@@ -144,13 +144,13 @@ namespace UnitedUI
                 {
                     // A channel above 20 makes the indexing below throw, and the packet is only
                     // logged.
-                    this.channel = Convert.ToByte(rpk.Channel);
+                    this.channel = rpk.Channel;
                     // A sensor count of MIN_SEN_CNT (20) or less counts as invalid, and the slot
                     // is zeroed.
                     if (rpk.SenCount > MIN_SEN_CNT)
                     {
-                        m_Channel[this.channel].SenCount = (ushort)rpk.SenCount;
-                        m_Channel[this.channel].RefCount = (ushort)rpk.RefCount;
+                        m_Channel[this.channel].SenCount = rpk.SenCount;
+                        m_Channel[this.channel].RefCount = rpk.RefCount;
                         // The raw touch value is in steps of 0.05 %; a raw 400 is stored as 20.0.
                         m_Channel[this.channel].Percent = (float)(Convert.ToDouble(rpk.TouchPer) * 0.05);
                     }
